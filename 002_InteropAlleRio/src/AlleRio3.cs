@@ -1,0 +1,255 @@
+namespace AlleRio
+{
+
+	using global::System;
+	using global::System.Runtime.CompilerServices;
+	using global::System.Runtime.InteropServices;
+
+	[Guid("600D000F-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	public interface ISynchronizable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		bool Synchronize([In][MarshalAs(UnmanagedType.Interface)] IExecutable Executable);
+	}
+
+	[Guid("64110070-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IProtectedPowerObject
+	{
+		[DispId(8194)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerDefence get_Defences([In] int Index);
+
+		[DispId(8195)]
+		void RefreshDefences();
+
+		[DispId(8196)]
+		void AddDefence([In] int DefenceID);
+
+		[DispId(8197)]
+		bool DeleteDefence([In] int DefenceID);
+	}
+
+	[Guid("641100DD-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IPowerVoltageTransformer : IPowerEquipment
+	{
+		[DispId(203)]
+		void Post();
+
+		[DispId(204)]
+		void Refresh();
+
+		[DispId(205)]
+		bool ShowForm();
+
+		[DispId(211)]
+		void RefreshChildren();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(212)]
+		int get_ChildrenIDs([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+		[TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+		[DispId(213)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject get_Children([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+		[DispId(214)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject AddChild([In] PowerObjectTypesConstants ChildTypeID);
+
+		[DispId(215)]
+		void DeleteChild([In] int ObjectID, [In] bool SilentMode);
+
+		[DispId(221)]
+		bool FlashOnMap([In] bool CheckInView);
+
+		[DispId(229)]
+		DateTime GetCreationDate([In] bool ForceRefresh);
+
+		[DispId(232)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
+		void AssignID([In] int Id);
+
+		[DispId(237)]
+		bool SupportsChildren([In] PowerObjectTypesConstants AObjectTypeID);
+
+		[DispId(239)]
+		int GetTopParent();
+
+		[DispId(240)]
+		double CalculateUnits();
+
+		[DispId(242)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object get_Properties([In][MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+
+		[DispId(242)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Properties([In][MarshalAs(UnmanagedType.Struct)] object IndexOrName, [In][MarshalAs(UnmanagedType.Struct)] object Result);
+
+		[DispId(243)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_PropertyNames([In] int Index);
+
+		[DispId(249)]
+		int GetOldOwnerID();
+
+		[DispId(256)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetTopOwnerName();
+
+		[DispId(257)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject GetTopOwnerObject();
+
+		[DispId(259)]
+		void RefreshOldParent();
+
+		[DispId(260)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		DateCodeRecord get_OldParentIDs([In] int Index);
+
+		[DispId(272)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_TopLevelWorkCount([In] WorkStatusConstants Status);
+
+		[DispId(273)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerWork get_TopLevelWorks([In] WorkStatusConstants Status, [In] int Index);
+
+		[DispId(275)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerWork AddWork();
+
+		[DispId(276)]
+		void RefreshWorks();
+
+		[DispId(277)]
+		bool DeleteWork([In] int Id);
+
+		[DispId(278)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_DefectCount([In] bool UnrepairedOnly);
+
+		[DispId(279)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerDefect get_Defects([In] int Index, [In] bool UnrepairedOnly);
+
+		[DispId(280)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerDefect get_DefectByID([In] int Id);
+
+		[DispId(281)]
+		void RefreshDefects();
+
+		[DispId(282)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerDefect AddDefect();
+
+		[DispId(283)]
+		bool DeleteDefect([In] int Id);
+
+		[DispId(285)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerMeasure get_Measures([In] int Index);
+
+		[DispId(286)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerMeasure get_MeasureByID([In] int Id);
+
+		[DispId(297)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_MeasureIDs([In] int Index);
+
+		[DispId(298)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_MeasureTypeIDs([In] int Index);
+
+		[DispId(299)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		DateTime get_MeasureDates([In] int Index);
+
+		[DispId(287)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerMeasure GetMeasureByType([In] int MeasureTypeID);
+
+		[DispId(288)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerMeasure GetMeasuresByType([In] int MeasureTypeID, [In] int Index);
+
+		[DispId(289)]
+		void RefreshMeasures();
+
+		[DispId(290)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerMeasure AddMeasure();
+
+		[DispId(291)]
+		bool DeleteMeasure([In] int Id);
+
+		[DispId(293)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		void RefreshWorksTree([In][ComAliasName("stdole.OLE_HANDLE")] int WorksTreeNode);
+
+		[DispId(294)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_WorkCount([In] WorkStatusConstants Status);
+
+		[DispId(295)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerWork get_Works([In] WorkStatusConstants Status, [In] int Index);
+
+		[DispId(296)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerWork GetLastWork([In] WorkClassesConstants WorkClass);
+
+		[DispId(4394)]
+		void RefreshElectricCoupl();
+
+		[DispId(4395)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_ElectricCouplIDs([In] int Index);
+
+		[DispId(4396)]
+		[TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject get_ElectricCoupls([In] int Index);
+
+		[DispId(4397)]
+		void AddElectricCoupl([In] int ObjectID);
+
+		[DispId(4398)]
+		void DeleteElectricCoupl([In] int ObjectID);
+
+		[DispId(4399)]
+		void ExportXML([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[DispId(4407)]
+		void GetPropertiesCOM([In][ComAliasName("stdole.OLE_HANDLE")] int Properties, [In] int GroupID);
+
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[DispId(4408)]
+		bool SetPropertyCOM([In][ComAliasName("stdole.OLE_HANDLE")] int Prop, [In] bool StateClicked);
+	}
+
+
+}

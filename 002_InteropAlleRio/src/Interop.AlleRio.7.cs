@@ -1,0 +1,277 @@
+#pragma warning disable 1591
+
+namespace AlleRio
+{
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("6411009B-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    public interface IPowerCellGroup : IPowerObject
+    {
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(203)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Post();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(204)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Refresh();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(205)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool ShowForm();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(211)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshChildren();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(212)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_ChildrenIDs([global::System.Runtime.InteropServices.InAttribute()] PowerObjectTypesConstants ChildTypeID, [global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(213)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+        PowerObject get_Children([global::System.Runtime.InteropServices.InAttribute()] PowerObjectTypesConstants ChildTypeID, [global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(214)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerObject AddChild([global::System.Runtime.InteropServices.InAttribute()] PowerObjectTypesConstants ChildTypeID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(215)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DeleteChild([global::System.Runtime.InteropServices.InAttribute()] int ObjectID, [global::System.Runtime.InteropServices.InAttribute()] bool SilentMode);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(221)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool FlashOnMap([global::System.Runtime.InteropServices.InAttribute()] bool CheckInView);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(229)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.DateTime GetCreationDate([global::System.Runtime.InteropServices.InAttribute()] bool ForceRefresh);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(232)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        void AssignID([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(237)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool SupportsChildren([global::System.Runtime.InteropServices.InAttribute()] PowerObjectTypesConstants AObjectTypeID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(239)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int GetTopParent();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(240)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        double CalculateUnits();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(242)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        object get_Properties([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(242)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void set_Properties([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Result);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(243)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_PropertyNames([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(249)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int GetOldOwnerID();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(256)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetTopOwnerName();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(257)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerObject GetTopOwnerObject();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(259)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshOldParent();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(260)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        DateCodeRecord get_OldParentIDs([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(272)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_TopLevelWorkCount([global::System.Runtime.InteropServices.InAttribute()] WorkStatusConstants Status);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(273)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerWork get_TopLevelWorks([global::System.Runtime.InteropServices.InAttribute()] WorkStatusConstants Status, [global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(275)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerWork AddWork();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(276)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshWorks();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(277)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool DeleteWork([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(278)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_DefectCount([global::System.Runtime.InteropServices.InAttribute()] bool UnrepairedOnly);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(279)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerDefect get_Defects([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] bool UnrepairedOnly);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(280)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerDefect get_DefectByID([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(281)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshDefects();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(282)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerDefect AddDefect();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(283)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool DeleteDefect([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(285)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerMeasure get_Measures([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(286)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerMeasure get_MeasureByID([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(297)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_MeasureIDs([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(298)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_MeasureTypeIDs([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(299)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        System.DateTime get_MeasureDates([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(287)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerMeasure GetMeasureByType([global::System.Runtime.InteropServices.InAttribute()] int MeasureTypeID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(288)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerMeasure GetMeasuresByType([global::System.Runtime.InteropServices.InAttribute()] int MeasureTypeID, [global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(289)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshMeasures();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(290)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerMeasure AddMeasure();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(291)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool DeleteMeasure([global::System.Runtime.InteropServices.InAttribute()] int Id);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(293)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void RefreshWorksTree([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int WorksTreeNode);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(294)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_WorkCount([global::System.Runtime.InteropServices.InAttribute()] WorkStatusConstants Status);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(295)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerWork get_Works([global::System.Runtime.InteropServices.InAttribute()] WorkStatusConstants Status, [global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(296)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PowerWork GetLastWork([global::System.Runtime.InteropServices.InAttribute()] WorkClassesConstants WorkClass);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4394)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RefreshElectricCoupl();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4395)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_ElectricCouplIDs([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4396)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+        PowerObject get_ElectricCoupls([global::System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4397)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void AddElectricCoupl([global::System.Runtime.InteropServices.InAttribute()] int ObjectID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4398)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DeleteElectricCoupl([global::System.Runtime.InteropServices.InAttribute()] int ObjectID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4399)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ExportXML([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4407)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void GetPropertiesCOM([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Properties, [global::System.Runtime.InteropServices.InAttribute()] int GroupID);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4408)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        bool SetPropertyCOM([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Prop, [global::System.Runtime.InteropServices.InAttribute()] bool StateClicked);
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,284 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AlleRio
+{
+	[ComImport, TypeLibType((short)4176), Guid("64110083-170B-11D7-A13A-0050BF5A903A")]
+	public interface IPowerRope : IPowerObject
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(203)]
+		new void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(204)]
+		new void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(205)]
+		new bool ShowForm();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(211)]
+		new void RefreshChildren();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(212)]
+		new int get_ChildrenIDs([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[TypeLibFunc((short)256)]
+		[DispId(213)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerObject get_Children([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(214)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerObject AddChild([In] PowerObjectTypesConstants ChildTypeID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(215)]
+		new void DeleteChild([In] int ObjectID, [In] bool SilentMode);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(221)]
+		new bool FlashOnMap([In] bool CheckInView);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(229)]
+		new DateTime GetCreationDate([In] bool ForceRefresh);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(232)]
+		[TypeLibFunc(65)]
+		new void AssignID([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(237)]
+		new bool SupportsChildren([In] PowerObjectTypesConstants AObjectTypeID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(239)]
+		new int GetTopParent();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(240)]
+		new double CalculateUnits();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(242)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object get_Properties([In][MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(242)]
+		new void set_Properties([In][MarshalAs(UnmanagedType.Struct)] object IndexOrName, [In][MarshalAs(UnmanagedType.Struct)] object Result);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(243)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		new string get_PropertyNames([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(249)]
+		new int GetOldOwnerID();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(256)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		new string GetTopOwnerName();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(257)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerObject GetTopOwnerObject();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(259)]
+		new void RefreshOldParent();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(260)]
+		new DateCodeRecord get_OldParentIDs([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(272)]
+		new int get_TopLevelWorkCount([In] WorkStatusConstants Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(273)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerWork get_TopLevelWorks([In] WorkStatusConstants Status, [In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(275)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerWork AddWork();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(276)]
+		new void RefreshWorks();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(277)]
+		new bool DeleteWork([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(278)]
+		new int get_DefectCount([In] bool UnrepairedOnly);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(279)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerDefect get_Defects([In] int Index, [In] bool UnrepairedOnly);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(280)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerDefect get_DefectByID([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(281)]
+		new void RefreshDefects();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(282)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerDefect AddDefect();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(283)]
+		new bool DeleteDefect([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(285)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerMeasure get_Measures([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(286)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerMeasure get_MeasureByID([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(297)]
+		new int get_MeasureIDs([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(298)]
+		new int get_MeasureTypeIDs([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(299)]
+		new DateTime get_MeasureDates([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(287)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerMeasure GetMeasureByType([In] int MeasureTypeID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(288)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerMeasure GetMeasuresByType([In] int MeasureTypeID, [In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(289)]
+		new void RefreshMeasures();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(290)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerMeasure AddMeasure();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(291)]
+		new bool DeleteMeasure([In] int Id);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(293)]
+		new void RefreshWorksTree([In][ComAliasName("stdole.OLE_HANDLE")] int WorksTreeNode);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(294)]
+		new int get_WorkCount([In] WorkStatusConstants Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(295)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerWork get_Works([In] WorkStatusConstants Status, [In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(296)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new PowerWork GetLastWork([In] WorkClassesConstants WorkClass);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4394)]
+		void RefreshElectricCoupl();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(4395)]
+		int get_ElectricCouplIDs([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[TypeLibFunc((short)256)]
+		[DispId(4396)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject get_ElectricCoupls([In] int Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4397)]
+		void AddElectricCoupl([In] int ObjectID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4398)]
+		void DeleteElectricCoupl([In] int ObjectID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4399)]
+		void ExportXML([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		[DispId(4407)]
+		void GetPropertiesCOM([In][ComAliasName("stdole.OLE_HANDLE")] int Properties, [In] int GroupID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4408)]
+		[TypeLibFunc(64)]
+		bool SetPropertyCOM([In][ComAliasName("stdole.OLE_HANDLE")] int Prop, [In] bool StateClicked);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(310)]
+		int GetParentLineID([In] UnomConstants UnomID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(311)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PowerObject GetParentLineObject([In] UnomConstants UnomID);
+	}
+}

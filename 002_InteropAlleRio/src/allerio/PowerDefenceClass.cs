@@ -1,0 +1,529 @@
+using System;
+
+namespace AlleRio
+{
+    [System.Runtime.InteropServices.GuidAttribute("641100E6-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComImport]
+    public class PowerDefenceClass : PowerDefence, IPowerDefence
+    {
+        [System.Runtime.InteropServices.DispId(203)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [System.Runtime.InteropServices.DispId(204)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [System.Runtime.InteropServices.DispId(205)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool ShowForm();
+
+        [System.Runtime.InteropServices.DispId(211)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshChildren();
+
+        [System.Runtime.InteropServices.DispId(212)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_ChildrenIDs([System.Runtime.InteropServices.In] PowerObjectTypesConstants ChildTypeID, [System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(213)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)0x100)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerObject get_Children([System.Runtime.InteropServices.In] PowerObjectTypesConstants ChildTypeID, [System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(214)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerObject AddChild([System.Runtime.InteropServices.In] PowerObjectTypesConstants ChildTypeID);
+
+        [System.Runtime.InteropServices.DispId(215)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteChild([System.Runtime.InteropServices.In] int ObjectID, [System.Runtime.InteropServices.In] bool SilentMode);
+
+        [System.Runtime.InteropServices.DispId(221)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool FlashOnMap([System.Runtime.InteropServices.In] bool CheckInView);
+
+        [System.Runtime.InteropServices.DispId(229)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime GetCreationDate([System.Runtime.InteropServices.In] bool ForceRefresh);
+
+        [System.Runtime.InteropServices.DispId(232)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)65)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void AssignID([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(237)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool SupportsChildren([System.Runtime.InteropServices.In] PowerObjectTypesConstants AObjectTypeID);
+
+        [System.Runtime.InteropServices.DispId(239)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int GetTopParent();
+
+        [System.Runtime.InteropServices.DispId(240)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern double CalculateUnits();
+
+        [System.Runtime.InteropServices.DispId(242)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object get_Properties([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(242)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_Properties(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Result);
+
+        [System.Runtime.InteropServices.DispId(243)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_PropertyNames([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(249)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int GetOldOwnerID();
+
+        [System.Runtime.InteropServices.DispId(256)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetTopOwnerName();
+
+        [System.Runtime.InteropServices.DispId(257)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerObject GetTopOwnerObject();
+
+        [System.Runtime.InteropServices.DispId(259)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshOldParent();
+
+        [System.Runtime.InteropServices.DispId(260)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern DateCodeRecord get_OldParentIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(272)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_TopLevelWorkCount([System.Runtime.InteropServices.In] WorkStatusConstants Status);
+
+        [System.Runtime.InteropServices.DispId(273)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerWork get_TopLevelWorks(
+            [System.Runtime.InteropServices.In] WorkStatusConstants Status,
+            [System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(275)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerWork AddWork();
+
+        [System.Runtime.InteropServices.DispId(276)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshWorks();
+
+        [System.Runtime.InteropServices.DispId(277)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteWork([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(278)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_DefectCount([System.Runtime.InteropServices.In] bool UnrepairedOnly);
+
+        [System.Runtime.InteropServices.DispId(279)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerDefect get_Defects(
+            [System.Runtime.InteropServices.In] int Index,
+            [System.Runtime.InteropServices.In] bool UnrepairedOnly);
+
+        [System.Runtime.InteropServices.DispId(280)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerDefect get_DefectByID([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(281)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshDefects();
+
+        [System.Runtime.InteropServices.DispId(282)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerDefect AddDefect();
+
+        [System.Runtime.InteropServices.DispId(283)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteDefect([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(285)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerMeasure get_Measures([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(286)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerMeasure get_MeasureByID([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(297)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_MeasureIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(298)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_MeasureTypeIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(299)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_MeasureDates([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(287)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerMeasure GetMeasureByType([System.Runtime.InteropServices.In] int MeasureTypeID);
+
+        [System.Runtime.InteropServices.DispId(288)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerMeasure GetMeasuresByType(
+            [System.Runtime.InteropServices.In] int MeasureTypeID,
+            [System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(289)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshMeasures();
+
+        [System.Runtime.InteropServices.DispId(290)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerMeasure AddMeasure();
+
+        [System.Runtime.InteropServices.DispId(291)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool DeleteMeasure([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(293)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshWorksTree([System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int WorksTreeNode);
+
+        [System.Runtime.InteropServices.DispId(294)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_WorkCount([System.Runtime.InteropServices.In] WorkStatusConstants Status);
+
+        [System.Runtime.InteropServices.DispId(295)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerWork get_Works(
+            [System.Runtime.InteropServices.In] WorkStatusConstants Status,
+            [System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(296)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerWork GetLastWork([System.Runtime.InteropServices.In] WorkClassesConstants WorkClass);
+
+        [System.Runtime.InteropServices.DispId(4394)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshElectricCoupl();
+
+        [System.Runtime.InteropServices.DispId(4395)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_ElectricCouplIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(4396)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)256)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerObject get_ElectricCoupls([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(4397)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void AddElectricCoupl([System.Runtime.InteropServices.In] int ObjectID);
+
+        [System.Runtime.InteropServices.DispId(4398)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteElectricCoupl([System.Runtime.InteropServices.In] int ObjectID);
+
+        [System.Runtime.InteropServices.DispId(4399)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void ExportXML([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [System.Runtime.InteropServices.DispId(4407)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void GetPropertiesCOM(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Properties,
+            [System.Runtime.InteropServices.In] int GroupID);
+
+        [System.Runtime.InteropServices.DispId(4408)]
+        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool SetPropertyCOM(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Prop,
+            [System.Runtime.InteropServices.In] bool StateClicked);
+
+        [System.Runtime.InteropServices.DispId(315)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern double get_SettingTimes([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(315)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SettingTimes(
+            [System.Runtime.InteropServices.In] int Index,
+            [System.Runtime.InteropServices.In] double Value);
+
+        [System.Runtime.InteropServices.DispId(318)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_CurrentTransIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(319)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerEquipment get_CurrentTrans([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(320)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void AddCurrentTrans([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(321)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteCurrentTrans();
+
+        [System.Runtime.InteropServices.DispId(322)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteAllCurrentTranses();
+
+        [System.Runtime.InteropServices.DispId(324)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_CommutatorIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(324)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_CommutatorIDs(
+            [System.Runtime.InteropServices.In] int Index,
+            [System.Runtime.InteropServices.In] int Value);
+
+        [System.Runtime.InteropServices.DispId(325)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerCommutator get_Commutators([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(329)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern DefenceParamDescRecord get_AdditionalParamDescs([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(330)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        public virtual extern object get_AdditionalParams([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(330)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_AdditionalParams(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+
+        [System.Runtime.InteropServices.DispId(331)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_AdditionalParamUses([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(331)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_AdditionalParamUses(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] bool Value);
+
+        [System.Runtime.InteropServices.DispId(332)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_AdditionalParamDisables([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(332)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_AdditionalParamDisables(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] bool Value);
+
+        [System.Runtime.InteropServices.DispId(333)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshAdditionalParams();
+
+        [System.Runtime.InteropServices.DispId(334)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void PostAdditionalParams();
+
+        [System.Runtime.InteropServices.DispId(337)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_SettingNames([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(338)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_SettingIDs([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(339)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern double get_SettingPrimValues([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(339)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SettingPrimValues(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] double Value);
+
+        [System.Runtime.InteropServices.DispId(340)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern double get_SettingSecValues([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(340)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SettingSecValues(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] double Value);
+
+        [System.Runtime.InteropServices.DispId(341)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_PrimSettingDisables([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(341)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_PrimSettingDisables(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] bool Value);
+
+        [System.Runtime.InteropServices.DispId(342)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_SecSettingDisables([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(342)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SecSettingDisables(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] bool Value);
+
+        [System.Runtime.InteropServices.DispId(343)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void RefreshSettings();
+
+        [System.Runtime.InteropServices.DispId(344)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void PostSettings();
+
+        [System.Runtime.InteropServices.DispId(345)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_SettingTimeDisables([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(345)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SettingTimeDisables(
+            [System.Runtime.InteropServices.In] int Index,
+            [System.Runtime.InteropServices.In] bool Value);
+
+        [System.Runtime.InteropServices.DispId(351)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_VoltageTransIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(352)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PowerEquipment get_VoltageTrans([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(353)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void AddVoltageTrans([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(354)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteVoltageTrans();
+
+        [System.Runtime.InteropServices.DispId(355)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteAllVoltageTranses();
+
+        [System.Runtime.InteropServices.DispId(357)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern int get_AdditionalRelayTypeIDs([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(358)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_AdditionalRelayTypeStrings([System.Runtime.InteropServices.In] int Index);
+
+        [System.Runtime.InteropServices.DispId(359)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void AddAdditionalRelay([System.Runtime.InteropServices.In] int Id);
+
+        [System.Runtime.InteropServices.DispId(360)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteAdditionalRelay();
+
+        [System.Runtime.InteropServices.DispId(361)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void DeleteAllAdditionalRelays();
+
+        [System.Runtime.InteropServices.DispId(362)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool get_SettingUses([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+        [System.Runtime.InteropServices.DispId(362)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void set_SettingUses(
+            [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName,
+            [System.Runtime.InteropServices.In] bool Value);
+    }
+}

@@ -1,0 +1,357 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AlleRio
+{
+    [ComImport]
+    [Guid("641100CE-170B-11D7-A13A-0050BF5A903A")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PowerCommonSwitchClass : IPowerCommonSwitch, PowerCommonSwitch
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205)]
+        public virtual extern bool ShowForm();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(211)]
+        public virtual extern void RefreshChildren();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(212)]
+        public virtual extern int get_ChildrenIDs([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(213)]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerObject get_Children([In] PowerObjectTypesConstants ChildTypeID, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(214)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerObject AddChild([In] PowerObjectTypesConstants ChildTypeID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(215)]
+        public virtual extern void DeleteChild([In] int ObjectID, [In] bool SilentMode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(221)]
+        public virtual extern bool FlashOnMap([In] bool CheckInView);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(229)]
+        public virtual extern DateTime GetCreationDate([In] bool ForceRefresh);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+        [DispId(232)]
+        public virtual extern void AssignID([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(237)]
+        public virtual extern bool SupportsChildren([In] PowerObjectTypesConstants AObjectTypeID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(239)]
+        public virtual extern int GetTopParent();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(240)]
+        public virtual extern double CalculateUnits();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(242)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Properties([In] [MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(242)]
+        public virtual extern void set_Properties([In] [MarshalAs(UnmanagedType.Struct)] object IndexOrName, [In] [MarshalAs(UnmanagedType.Struct)] object Result);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(243)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PropertyNames([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(249)]
+        public virtual extern int GetOldOwnerID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(256)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetTopOwnerName();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(257)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerObject GetTopOwnerObject();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(259)]
+        public virtual extern void RefreshOldParent();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(260)]
+        public virtual extern DateCodeRecord get_OldParentIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(272)]
+        public virtual extern int get_TopLevelWorkCount([In] WorkStatusConstants Status);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(273)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerWork get_TopLevelWorks([In] WorkStatusConstants Status, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(275)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerWork AddWork();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(276)]
+        public virtual extern void RefreshWorks();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(277)]
+        public virtual extern bool DeleteWork([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(278)]
+        public virtual extern int get_DefectCount([In] bool UnrepairedOnly);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(279)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerDefect get_Defects([In] int Index, [In] bool UnrepairedOnly);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(280)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerDefect get_DefectByID([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(281)]
+        public virtual extern void RefreshDefects();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(282)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerDefect AddDefect();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(283)]
+        public virtual extern bool DeleteDefect([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(285)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerMeasure get_Measures([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(286)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerMeasure get_MeasureByID([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(297)]
+        public virtual extern int get_MeasureIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(298)]
+        public virtual extern int get_MeasureTypeIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(299)]
+        public virtual extern DateTime get_MeasureDates([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(287)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerMeasure GetMeasureByType([In] int MeasureTypeID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(288)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerMeasure GetMeasuresByType([In] int MeasureTypeID, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(289)]
+        public virtual extern void RefreshMeasures();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(290)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerMeasure AddMeasure();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(291)]
+        public virtual extern bool DeleteMeasure([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(293)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void RefreshWorksTree([In] [ComAliasName("stdole.OLE_HANDLE")] int WorksTreeNode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(294)]
+        public virtual extern int get_WorkCount([In] WorkStatusConstants Status);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(295)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerWork get_Works([In] WorkStatusConstants Status, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(296)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerWork GetLastWork([In] WorkClassesConstants WorkClass);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4394)]
+        public virtual extern void RefreshElectricCoupl();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(4395)]
+        public virtual extern int get_ElectricCouplIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+        [DispId(4396)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerObject get_ElectricCoupls([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4397)]
+        public virtual extern void AddElectricCoupl([In] int ObjectID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4398)]
+        public virtual extern void DeleteElectricCoupl([In] int ObjectID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4399)]
+        public virtual extern void ExportXML([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(4407)]
+        public virtual extern void GetPropertiesCOM([In] [ComAliasName("stdole.OLE_HANDLE")] int Properties, [In] int GroupID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(4408)]
+        public virtual extern bool SetPropertyCOM([In] [ComAliasName("stdole.OLE_HANDLE")] int Prop, [In] bool StateClicked);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(402)]
+        public virtual extern bool Switch([In] int ReasonID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(405)]
+        public virtual extern SwitchingRecord get_Switchings([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(406)]
+        public virtual extern SwitchingRecord get_SwitchingByID([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(407)]
+        public virtual extern bool StateByDate([In] DateTime DateTime);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(409)]
+        public virtual extern void RefreshCommutations([In] DateTime DateTime);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(411)]
+        public virtual extern int get_DefenceIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(412)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PowerDefence get_Defences([In] int Id);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(413)]
+        public virtual extern void RefreshDefences();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(414)]
+        public virtual extern void AddDefence([In] int DefenceID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(415)]
+        public virtual extern bool DeleteDefence([In] int DefenceID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(416)]
+        public virtual extern int get_TelemetryStatesCount([In] int StateType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(417)]
+        public virtual extern int get_TelemetryStates([In] int StateType, [In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(417)]
+        public virtual extern void set_TelemetryStates([In] int StateType, [In] int Index, [In] int Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(418)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_ConnectedObjectGUIDs([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(418)]
+        public virtual extern void set_ConnectedObjectGUIDs([In] int Index, [MarshalAs(UnmanagedType.BStr), In] string Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(419)]
+        public virtual extern int get_SettingTimeIndexes([In] int Index);
+
+        [DispId(508)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool ChangeSwitchType([In] PowerObjectTypesConstants ObjectType, [In] int SwitchTypeID);
+    }
+}
