@@ -11,6 +11,11 @@ namespace AlleRio
     #endregion
 
 
+    [ComImport, CoClass(typeof(ImagesClass)), Guid("600D0010-170B-11D7-A13A-0050BF5A903A")]
+    public interface Images : IImages
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("600D0011-170B-11D7-A13A-0050BF5A903A")]
     public class ImagesClass : IImages, Images
     {
@@ -35,6 +40,11 @@ namespace AlleRio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
         public virtual extern bool ReplaceResource([In] int Index, [In, ComAliasName("stdole.OLE_HANDLE")] int HInstance, [In, MarshalAs(UnmanagedType.BStr)] string ResourceName, [In, Optional, DefaultParameterValue(0xffffffff), ComAliasName("stdole.OLE_COLOR")] uint MaskColor);
     }
+    [ComImport, CoClass(typeof(IntegerCollectionClass)), Guid("60020007-170B-11D7-A13A-0050BF5A903A")]
+    public interface IntegerCollection : IIntegerCollection
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("60020008-170B-11D7-A13A-0050BF5A903A")]
     public class IntegerCollectionClass : IIntegerCollection, IntegerCollection, ICustomCollection
     {
@@ -56,6 +66,11 @@ namespace AlleRio
         extern void ICustomCollection.Clear();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ICustomCollection.Invert();
+    }
+
+    [ComImport, CoClass(typeof(InterfaceCollectionClass)), Guid("6002000D-170B-11D7-A13A-0050BF5A903A")]
+    public interface InterfaceCollection : IInterfaceCollection
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("6002000E-170B-11D7-A13A-0050BF5A903A")]
@@ -85,6 +100,11 @@ namespace AlleRio
         extern void ICustomCollection.Invert();
     }
 
+    [ComImport, Guid("600B0006-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(LayerSettingClass))]
+    public interface LayerSetting : ILayerSetting
+    {
+    }
+
     [ComImport, Guid("600B0007-170B-11D7-A13A-0050BF5A903A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LayerSettingClass : ILayerSetting, LayerSetting
     {
@@ -106,11 +126,21 @@ namespace AlleRio
         public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
+    [ComImport, CoClass(typeof(LegalEntityClass)), Guid("6411010D-170B-11D7-A13A-0050BF5A903A")]
+    public interface LegalEntity : ILegalEntity
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6411010E-170B-11D7-A13A-0050BF5A903A")]
     public class LegalEntityClass : ILegalEntity, LegalEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
         public virtual extern void Refresh();
+    }
+
+    [ComImport, Guid("600B0004-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(MapSettingsClass))]
+    public interface MapSettings : IMapSettings
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("600B0005-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
@@ -132,6 +162,11 @@ namespace AlleRio
         public virtual extern LayerSetting SettingBySeqID([In] int SeqID);
         [DispId(0xda), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void WriteMapViewModeToMap();
+    }
+
+    [ComImport, CoClass(typeof(MenuClass)), Guid("600D0014-170B-11D7-A13A-0050BF5A903A")]
+    public interface Menu : IMenu
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("600D0015-170B-11D7-A13A-0050BF5A903A")]

@@ -3,6 +3,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace AlleRio {
+    [CoClass(typeof(PowerContactorClass))]
+    [Guid("641100D7-170B-11D7-A13A-0050BF5A903A")]
+    [ComImport]
+    public interface PowerContactor : IPowerContactor {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("641100D8-170B-11D7-A13A-0050BF5A903A")]
     [ComImport]

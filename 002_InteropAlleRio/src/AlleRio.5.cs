@@ -2,6 +2,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace AlleRio {
+    [GuidAttribute("64110101-170B-11D7-A13A-0050BF5A903A")]
+    [CoClassAttribute(typeof(PowerSyncCompensatorClass))]
+    [ComImport]
+    public interface PowerSyncCompensator : IPowerSyncCompensator {
+    }
+
     [GuidAttribute("64110102-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImport]

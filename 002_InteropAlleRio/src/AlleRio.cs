@@ -2,6 +2,12 @@ namespace AlleRio
 {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100F3-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerConsumer : IPowerConsumer
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100F3-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)4176)]
     public interface IPowerConsumer : IPowerObject
     {
@@ -269,6 +275,12 @@ namespace AlleRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(337)]
         void RefreshConsumingObjects();
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100F5-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerConsumingObject : IPowerConsumingObject
+    {
     }
 
     [System.Runtime.InteropServices.ComImport]

@@ -422,6 +422,10 @@ namespace AlleRio {
         bool SetPropertyCOM([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Prop, [System.Runtime.InteropServices.InAttribute()] bool StateClicked);
     }
     
+    // The type library's values of this enum are not in the files: a value is cast from its number.
+    public enum ArmaturePurposeConstants {
+    }
+    
     /// <summary>
     /// Dual interface IPowerInsulationPack.
     /// </summary>

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace AlleRio
 {
+	[Guid("60020009-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[CoClass(typeof(DoubleCollectionClass))]
+	public interface DoubleCollection : IDoubleCollection
+	{
+	}
+
 	[Guid("6002000A-170B-11D7-A13A-0050BF5A903A")]
 	[ComImport]
 	[TypeLibType(2)]
@@ -200,6 +207,12 @@ namespace AlleRio
 	}
 
 	[Guid("600D001A-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	public interface Action : IAction
+	{
+	}
+
+	[Guid("600D001A-170B-11D7-A13A-0050BF5A903A")]
 	[TypeLibType(4176)]
 	[ComImport]
 	public interface IAction
@@ -257,6 +270,12 @@ namespace AlleRio
 	}
 
 	[Guid("600D0024-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	public interface BarButton : IBarButton
+	{
+	}
+
+	[Guid("600D0024-170B-11D7-A13A-0050BF5A903A")]
 	[TypeLibType(4176)]
 	[ComImport]
 	public interface IBarButton : IBarItem
@@ -292,6 +311,12 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(5)]
 		void set_Action([In][MarshalAs(UnmanagedType.Interface)] ref Action Result);
+	}
+
+	[Guid("600D002A-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	public interface BarItemLink : IBarItemLink
+	{
 	}
 
 	[Guid("600D002A-170B-11D7-A13A-0050BF5A903A")]
@@ -415,6 +440,13 @@ namespace AlleRio
 		public int EngineTypeID;
 	}
 
+	[Guid("600B0008-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[CoClass(typeof(FeatureSettingClass))]
+	public interface FeatureSetting : IFeatureSetting
+	{
+	}
+
 	[Guid("600B0009-170B-11D7-A13A-0050BF5A903A")]
 	[ComImport]
 	[TypeLibType(2)]
@@ -435,6 +467,13 @@ namespace AlleRio
 		public virtual extern bool SupportsObjectType([In] int ObjectType);
 	}
 
+	[Guid("600A0008-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(FlatPointClass))]
+	[ComImport]
+	public interface FlatPoint : IFlatPoint
+	{
+	}
+
 	[Guid("600A0009-170B-11D7-A13A-0050BF5A903A")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -444,6 +483,13 @@ namespace AlleRio
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern double DistanceTo([In] double X, [In] double Y);
+	}
+
+	[Guid("600A000E-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(FlatRectClass))]
+	[ComImport]
+	public interface FlatRect : IFlatRect
+	{
 	}
 
 	[Guid("600A000F-170B-11D7-A13A-0050BF5A903A")]
@@ -458,6 +504,13 @@ namespace AlleRio
 		[DispId(212)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern bool IsInside([In] double X, [In] double Y);
+	}
+
+	[Guid("64110113-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(ExtraAddressClass))]
+	[ComImport]
+	public interface ExtraAddress : IExtraAddress
+	{
 	}
 
 	[Guid("64110114-170B-11D7-A13A-0050BF5A903A")]
@@ -481,6 +534,13 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ExtraAddress Clone();
+	}
+
+	[Guid("600B0002-170B-11D7-A13A-0050BF5A903A")]
+	[ComImport]
+	[CoClass(typeof(GisAdapterClass))]
+	public interface GisAdapter : IGisAdapter
+	{
 	}
 
 	[Guid("600B0003-170B-11D7-A13A-0050BF5A903A")]

@@ -3,6 +3,13 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("64110079-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerAirSpanClass))]
+    [ComImport]
+    public interface PowerAirSpan : IPowerAirSpan
+    {
+    }
+
     [Guid("6411007A-170B-11d7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -224,6 +231,13 @@ namespace AlleRio
         [DispId(0x144)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern PowerObject GetParentLineObject([In] UnomConstants UnomID);
+    }
+
+    [Guid("6411008B-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerArmatureClass))]
+    [ComImport]
+    public interface PowerArmature : IPowerArmature
+    {
     }
 
     [Guid("6411008C-170B-11d7-A13A-0050BF5A903A")]

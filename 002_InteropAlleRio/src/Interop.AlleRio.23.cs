@@ -1,6 +1,12 @@
 namespace AlleRio
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("6411009B-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::AlleRio.PowerCellGroupClass))]
+    public interface PowerCellGroup : IPowerCellGroup {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("6411009C-170B-11D7-A13A-0050BF5A903A")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerCellGroupClass : global::AlleRio.IPowerCellGroup, global::AlleRio.PowerCellGroup {

@@ -2,6 +2,12 @@ namespace AlleRio {
     
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("641100D3-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(PowerDisconnectorClass))]
+    public interface PowerDisconnector : IPowerDisconnector {
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("641100D4-170B-11D7-A13A-0050BF5A903A")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerDisconnectorClass : IPowerDisconnector, PowerDisconnector {

@@ -1,5 +1,12 @@
 namespace AlleRio
 {
+    [System.Runtime.InteropServices.CoClass(typeof(PowerInfoSystemClass))]
+    [System.Runtime.InteropServices.Guid("6411006D-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface PowerInfoSystem : IPowerInfoSystem
+    {
+    }
+
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.TypeLibType((short)11)]
     [System.Runtime.InteropServices.Guid("6411006E-170B-11D7-A13A-0050BF5A903A")]

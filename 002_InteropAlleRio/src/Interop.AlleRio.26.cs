@@ -3,6 +3,12 @@ namespace AlleRio {
     using System.Runtime.InteropServices;
     
     
+    [CoClass(typeof(PowerMeterClass))]
+    [ComImport]
+    [Guid("641100E3-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerMeter : IPowerMeter {
+    }
+    
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("641100E4-170B-11D7-A13A-0050BF5A903A")]

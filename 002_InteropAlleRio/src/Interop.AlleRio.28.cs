@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 namespace AlleRio
 {
 	[ComImport]
+	[CoClass(typeof(PowerOilCoolerClass))]
+	[Guid("641100B5-170B-11D7-A13A-0050BF5A903A")]
+	public interface PowerOilCooler : IPowerOilCooler
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("641100B6-170B-11D7-A13A-0050BF5A903A")]
 	public class PowerOilCoolerClass : IPowerOilCooler, PowerOilCooler

@@ -1,6 +1,11 @@
 namespace AlleRio {
     #pragma warning disable CS1591        
         
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("600D0026-170B-11D7-A13A-0050BF5A903A")]
+    public interface BarLargeButton : IBarLargeButton {
+    }
+        
     /// <summary>Интерфейс</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]

@@ -2,6 +2,12 @@ namespace AlleRio {
     using System.Runtime.InteropServices;
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerSubStationClass))]
+    [System.Runtime.InteropServices.GuidAttribute("64110091-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerSubStation : IPowerSubStation {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("64110092-170B-11D7-A13A-0050BF5A903A")]
     public class PowerSubStationClass : IPowerSubStation, PowerSubStation {
@@ -279,6 +285,12 @@ namespace AlleRio {
         [System.Runtime.InteropServices.DispIdAttribute(4408)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern bool SetPropertyCOM([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Prop, [System.Runtime.InteropServices.In()] bool StateClicked);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerSupplyContractClass))]
+    [System.Runtime.InteropServices.GuidAttribute("641100F1-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerSupplyContract : IPowerSupplyContract {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

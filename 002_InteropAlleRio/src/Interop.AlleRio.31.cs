@@ -3,6 +3,13 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport()]
+    [Guid("641100CF-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerSwitchClass))]
+    public interface PowerSwitch : IPowerSwitch
+    {
+    }
+
     /// <summary>
     /// PowerSwitchClass Class
     /// </summary>

@@ -1,6 +1,12 @@
 namespace AlleRio
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("64110103-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::AlleRio.PowerSyncMotorClass))]
+    public interface PowerSyncMotor : IPowerSyncMotor {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("64110104-170B-11D7-A13A-0050BF5A903A")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerSyncMotorClass : global::AlleRio.IPowerSyncMotor, global::AlleRio.PowerSyncMotor {
@@ -269,6 +275,12 @@ namespace AlleRio
         [global::System.Runtime.InteropServices.DispIdAttribute(4408)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPropertyCOM([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int Prop, [global::System.Runtime.InteropServices.InAttribute()] bool StateClicked);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("641100F7-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::AlleRio.PowerTariffClass))]
+    public interface PowerTariff : IPowerTariff {
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]

@@ -7,6 +7,18 @@ namespace AlleRio
     using System;
     
     
+    // No file holds IBar, BarClass or their Guids, so Bar is declared without ComImport and Guid.
+    public interface Bar
+    {
+    }
+    
+    [Guid("600D0030-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BarManagerClass))]
+    [ComImport()]
+    public interface BarManager : IBarManager
+    {
+    }
+    
     [Guid("600D0031-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -79,6 +91,13 @@ namespace AlleRio
         public virtual extern BarSubItem CreateNewSubItem([In, MarshalAs(UnmanagedType.BStr)] string Name="");
     }
     
+    [Guid("600D0028-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BarModeButtonClass))]
+    [ComImport()]
+    public interface BarModeButton : IBarModeButton
+    {
+    }
+    
     [Guid("600D0029-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -124,6 +143,13 @@ namespace AlleRio
         BarPaintStyleCaptionGlyph
     }
     
+    [Guid("600D0022-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BarSeparatorClass))]
+    [ComImport()]
+    public interface BarSeparator : IBarSeparator
+    {
+    }
+    
     [Guid("600D0023-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -156,6 +182,13 @@ namespace AlleRio
         extern void IBarItem.let_Action([In, MarshalAs(UnmanagedType.Interface)] Action Result);
     }
     
+    [Guid("600D002E-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BarSubItemClass))]
+    [ComImport()]
+    public interface BarSubItem : IBarSubItem
+    {
+    }
+    
     [Guid("600D002F-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -186,6 +219,13 @@ namespace AlleRio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         extern void IBarItem.let_Action([In, MarshalAs(UnmanagedType.Interface)] Action Result);
+    }
+    
+    [Guid("6411010F-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BaseAddressClass))]
+    [ComImport()]
+    public interface BaseAddress : IBaseAddress
+    {
     }
     
     [Guid("64110110-170B-11D7-A13A-0050BF5A903A")]
@@ -228,6 +268,13 @@ namespace AlleRio
         BorderNone,
         
         BorderSingle
+    }
+    
+    [Guid("64110117-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(BuildingClass))]
+    [ComImport()]
+    public interface Building : IBuilding
+    {
     }
     
     [Guid("64110118-170B-11D7-A13A-0050BF5A903A")]
@@ -326,6 +373,13 @@ namespace AlleRio
         public double ImaxW;
 
         public double Umax;
+    }
+
+    [Guid("6003000A-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(CalculatorClass))]
+    [ComImport()]
+    public interface Calculator : ICalculator
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -453,6 +507,13 @@ namespace AlleRio
         [MarshalAs(UnmanagedType.BStr)]
         
         public string Description;
+    }
+
+    [Guid("60020005-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(CollectionClass))]
+    [ComImport()]
+    public interface Collection : ICollection
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -654,6 +715,40 @@ namespace AlleRio
         public double Length;
 
         public double WallThickness;
+    }
+
+    [Guid("64110115-170B-11D7-A13A-0050BF5A903A")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface IConstruction
+    {
+        
+        [DispId(206)]
+        void Post();
+
+
+        [DispId(207)]
+        void Refresh();
+
+
+        [DispId(208)]
+        bool ShowForm();
+
+
+        [DispId(244)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PowerDoor AddDoor();
+
+
+        [DispId(245)]
+        void RemoveDoor([In] int Index);
+    }
+
+    [Guid("64110115-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(ConstructionClass))]
+    [ComImport()]
+    public interface Construction : IConstruction
+    {
     }
 
     [Guid("64110116-170B-11D7-A13A-0050BF5A903A")]

@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(PowerVoltageTransGroupClass)), Guid("641100A9-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerVoltageTransGroup : IPowerVoltageTransGroup
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("641100AA-170B-11D7-A13A-0050BF5A903A")]
     public class PowerVoltageTransGroupClass : IPowerVoltageTransGroup, PowerVoltageTransGroup, IProtectedPowerObject
     {

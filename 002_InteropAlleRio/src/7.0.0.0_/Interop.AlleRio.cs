@@ -3,6 +3,12 @@ namespace AlleRio {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("641100A7-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerCurrentTransGroupClass))]
+    public interface PowerCurrentTransGroup : IPowerCurrentTransGroup {
+    }
+    
     /// <summary>
     ///Class PowerCurrentTransGroupClass
     ///</summary>

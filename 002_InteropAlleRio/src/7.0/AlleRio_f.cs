@@ -3,6 +3,12 @@ namespace AlleRio {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6411011B-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerDisconnectorDriveClass))]
+    public interface PowerDisconnectorDrive : IPowerDisconnectorDrive {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6411011C-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerDisconnectorDriveClass : IPowerDisconnectorDrive, PowerDisconnectorDrive {

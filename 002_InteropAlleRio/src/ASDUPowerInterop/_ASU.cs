@@ -120,6 +120,13 @@ namespace AlleRio
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("600A000C-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RectClass))]
+    public interface Rect : IRect
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("600A000D-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -147,6 +154,13 @@ namespace AlleRio
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("600D0036-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonClass))]
+    public interface Ribbon : IRibbon
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("600D0037-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RibbonClass : IRibbon, Ribbon
@@ -164,6 +178,13 @@ namespace AlleRio
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("600D0038-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonTabClass))]
+    public interface RibbonTab : IRibbonTab
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("600D0039-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class RibbonTabClass : IRibbonTab, RibbonTab
@@ -177,6 +198,13 @@ namespace AlleRio
         [System.Runtime.InteropServices.DispId(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("600D003A-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(RibbonTabGroupClass))]
+    public interface RibbonTabGroup : IRibbonTabGroup
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("641100E7-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerWorkClass))]
+    public interface PowerWork : IPowerWork
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("641100E8-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerWorkClass : IPowerWork, PowerWork

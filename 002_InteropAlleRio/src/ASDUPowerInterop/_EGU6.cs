@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("641100DD-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerVoltageTransformerClass))]
+    public interface PowerVoltageTransformer : IPowerVoltageTransformer
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("641100DE-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerVoltageTransformerClass : IPowerVoltageTransformer, PowerVoltageTransformer

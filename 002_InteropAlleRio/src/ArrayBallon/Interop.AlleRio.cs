@@ -2,6 +2,97 @@ namespace AlleRio
 {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6003000C-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    public interface ICoordinateTransformator
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        double RotationModelToDevice([System.Runtime.InteropServices.InAttribute()] double Rotation, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint ModelPoint = null);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointModelToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint ModelPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointFlatToModel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint FlatPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointModelToSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint ModelPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointSurfaceToModel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint SurfacePoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Point PointModelToDevice([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint ModelPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointDeviceToModel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Point DevicePoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointFlatToSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint FlatPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointSurfaceToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint SurfacePoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Point PointFlatToDevice([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelPoint FlatPoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelPoint PointDeviceToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Point DevicePoint);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelRect RectFlatToSurface([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect FlatRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelRect RectSurfaceToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect SurfaceRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Rect RectFlatToDevice([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect FlatRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelRect RectDeviceToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Rect DeviceRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelRect SimpleRectModelToFlat([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect ModelRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelRect SimpleRectFlatToModel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect FlatRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        ModelParallelogram FlatRectToModelParallelogram([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ModelRect FlatRect);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        double DistanceDeviceToModel([System.Runtime.InteropServices.InAttribute()] double Distance);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        double DistanceModelToDevice([System.Runtime.InteropServices.InAttribute()] double Distance);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6003000C-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CoordinateTransformatorClass))]
+    public interface CoordinateTransformator : ICoordinateTransformator
+    {
+    }
+    
     /// <summary>
     /// Представляет объект преобразования координат (перевод в плоскую проекцию и
     /// обратно) и координат (перевод в экранные и обратно).
@@ -653,6 +744,29 @@ namespace AlleRio
         CurveKindBSpline = 8,
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("60020003-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    public interface ICustomCollection
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void Delete([System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void Clear();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void Invert();
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("60020003-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomCollectionClass))]
+    public interface CustomCollection : ICustomCollection
+    {
+    }
+    
     /// <summary>
     /// Позволяет динамически формировать коллекцию данных.
     /// </summary>
@@ -840,6 +954,37 @@ namespace AlleRio
         public string Comment;
         
         public DefenceTypeConstants Subtype;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("60020001-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    public interface IDepository
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void Clear();
+        
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_Name([System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        void Delete([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int IndexOf([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        bool Exists([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("60020001-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DepositoryClass))]
+    public interface Depository : IDepository
+    {
     }
     
     /// <summary>

@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("641100F9-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerAdditionalEquipmentClass))]
+    public interface PowerAdditionalEquipment : IPowerAdditionalEquipment
+    {
+    }
+
     [ComImport, Guid("641100FA-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
     public class PowerAdditionalEquipmentClass : IPowerAdditionalEquipment, PowerAdditionalEquipment
     {

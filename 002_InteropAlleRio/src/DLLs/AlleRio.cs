@@ -3,6 +3,13 @@ namespace AlleRio
 
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("641100A3-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerEquipmentClass))]
+    public interface PowerEquipment : IPowerEquipment
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("641100A4-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerEquipmentClass : IPowerEquipment, PowerEquipment

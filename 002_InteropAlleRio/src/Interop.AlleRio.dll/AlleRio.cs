@@ -1,4 +1,8 @@
 namespace AlleRio {
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(PowerLinearControlClass)), System.Runtime.InteropServices.Guid("641100C5-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerLinearControl : IPowerLinearControl {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.Guid("641100C6-170B-11D7-A13A-0050BF5A903A")]
     public class PowerLinearControlClass : IPowerLinearControl, PowerLinearControl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(203)]
@@ -134,6 +138,10 @@ namespace AlleRio {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern PowerFactorRegulator GetHVFactorRegulator();
     }
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(PowerMeasureClass)), System.Runtime.InteropServices.Guid("641100EB-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerMeasure : IPowerMeasure {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.Guid("641100EC-170B-11D7-A13A-0050BF5A903A")]
     public class PowerMeasureClass : IPowerMeasure, PowerMeasure {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName, System.Runtime.InteropServices.DispId(209)]

@@ -133,6 +133,13 @@ namespace AlleRio
         public string TypeAbbr;
     }
 
+    [System.Runtime.InteropServices.Guid("6002000B-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(StringCollectionClass))]
+    [ComImport]
+    public interface StringCollection : IStringCollection
+    {
+    }
+
     [System.Runtime.InteropServices.Guid("6002000C-170B-11D7-A13A-0050BF5A903A")]
     [TypeLibType(2)]
     [System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]

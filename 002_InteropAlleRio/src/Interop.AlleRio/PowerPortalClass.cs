@@ -3,6 +3,12 @@ namespace AlleRio {
     using System.Runtime.InteropServices;
     
     
+    [CoClass(typeof(PowerPortalClass))]
+    [Guid("64110095-170B-11D7-A13A-0050BF5A903A")]
+    [ComImport()]
+    public interface PowerPortal : IPowerPortal {
+    }
+    
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("64110096-170B-11D7-A13A-0050BF5A903A")]
     [ComImport()]

@@ -1,5 +1,11 @@
 namespace AlleRio {
     [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerReversorClass))]
+    [System.Runtime.InteropServices.Guid("6411011D-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerReversor : IPowerReversor {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("6411011E-170B-11D7-A13A-0050BF5A903A")]
     public class PowerReversorClass : IPowerReversor, PowerReversor {

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("641100BD-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::AlleRio.PowerTransformer3WClass))]
+    public interface PowerTransformer3W : IPowerTransformer3W
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("641100BE-170B-11D7-A13A-0050BF5A903A")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerTransformer3WClass : global::AlleRio.IPowerTransformer3W, global::AlleRio.PowerTransformer3W

@@ -4,6 +4,13 @@ namespace AlleRio
     using System.Runtime.InteropServices;
     
     [ComImport()]
+    [Guid("64110073-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerNetClass))]
+    public interface PowerNet : IPowerNet
+    {
+    }
+    
+    [ComImport()]
     [Guid("64110074-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerNetClass : IPowerNet, PowerNet

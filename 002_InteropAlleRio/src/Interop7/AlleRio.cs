@@ -3,6 +3,13 @@ namespace AlleRio
 	using System.Runtime.InteropServices;
 
 	[ComImport()]
+	[CoClass(typeof(PowerSupportClass))]
+	[Guid("6411007B-170B-11D7-A13A-0050BF5A903A")]
+	public interface PowerSupport : IPowerSupport
+	{
+	}
+
+	[ComImport()]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6411007C-170B-11D7-A13A-0050BF5A903A")]
 	public class PowerSupportClass : IPowerSupport, PowerSupport

@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("641100E1-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerGroundingMatClass))]
+    public interface PowerGroundingMat : IPowerGroundingMat
+    {
+    }
+
     [ComImport, Guid("641100E2-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
     public class PowerGroundingMatClass : IPowerGroundingMat, PowerGroundingMat
     {

@@ -6,6 +6,11 @@ namespace AlleRio
     using System.Security;
 
 
+    [ComImport(), CoClass(typeof(PowerRFFilterGroupClass)), Guid("641100AB-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerRFFilterGroup : IPowerRFFilterGroup
+    {
+    }
+
     [ComImport(), ClassInterface(ClassInterfaceType.None), Guid("641100AC-170B-11D7-A13A-0050BF5A903A")]
     public class PowerRFFilterGroupClass : IPowerRFFilterGroup, PowerRFFilterGroup
     {

@@ -1,6 +1,13 @@
 namespace AlleRio {
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100BB-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerTransformer2WClass))]
+    public interface PowerTransformer2W : IPowerTransformer2W
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100BC-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerTransformer2WClass :

@@ -3,6 +3,13 @@ namespace AlleRio
 
 
     [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerMuffClass))]
+    [System.Runtime.InteropServices.Guid("64110085-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerMuff : IPowerMuff
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("64110086-170B-11D7-A13A-0050BF5A903A")]
     public class PowerMuffClass : IPowerMuff, PowerMuff

@@ -4,6 +4,12 @@ namespace AlleRio {
     using System.Runtime.CompilerServices;
     
     
+    [CoClass(typeof(PowerTransformerSWClass))]
+    [Guid("641100C1-170B-11D7-A13A-0050BF5A903A")]
+    [ComImport()]
+    public interface PowerTransformerSW : IPowerTransformerSW {
+    }
+    
     /// <summary>
     ///PowerTransformerSW Class
     ///</summary>

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 namespace AlleRio
 {
 	[ComImport]
+	[CoClass(typeof(PowerCommutatorClass))]
+	[Guid("641100CB-170B-11D7-A13A-0050BF5A903A")]
+	public interface PowerCommutator : IPowerCommutator
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("641100CC-170B-11D7-A13A-0050BF5A903A")]
 	public class PowerCommutatorClass : IPowerCommutator, PowerCommutator, ITelemetryObject

@@ -2,6 +2,13 @@ using System;
 
 namespace AlleRio
 {
+    [System.Runtime.InteropServices.GuidAttribute("641100E5-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerDefenceClass))]
+    [System.Runtime.InteropServices.ComImport]
+    public interface PowerDefence : IPowerDefence
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("641100E6-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport]

@@ -6,6 +6,11 @@ namespace AlleRio
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
+    [ComImport, CoClass(typeof(PowerKnifeSwitchClass)), Guid("641100D5-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerKnifeSwitch : IPowerKnifeSwitch
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("641100D6-170B-11D7-A13A-0050BF5A903A")]
     public class PowerKnifeSwitchClass : IPowerKnifeSwitch, PowerKnifeSwitch
     {

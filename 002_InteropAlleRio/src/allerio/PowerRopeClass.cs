@@ -6,6 +6,12 @@ namespace AlleRio {
     
     
     [ComImport()]
+    [Guid("64110083-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerRopeClass))]
+    public interface PowerRope : IPowerRope {
+    }
+    
+    [ComImport()]
     [Guid("64110084-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerRopeClass : IPowerRope, PowerRope {

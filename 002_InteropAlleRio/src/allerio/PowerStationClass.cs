@@ -6,6 +6,13 @@ namespace AlleRio
     using System.Runtime.InteropServices.ComTypes;
     using stdole;
 
+    [CoClass(typeof(PowerStationClass))]
+    [ComImport]
+    [Guid("6411008F-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerStation : IPowerStation
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("64110090-170b-11d7-a13a-0050bf5a903a")]

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100A1-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerTrashCanClass))]
+    public interface PowerTrashCan : IPowerTrashCan
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100A2-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerTrashCanClass : IPowerTrashCan, PowerTrashCan

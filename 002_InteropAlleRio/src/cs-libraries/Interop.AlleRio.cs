@@ -1,6 +1,13 @@
 namespace AlleRio
 {
   [global::System.Runtime.InteropServices.ComImportAttribute()]
+  [global::System.Runtime.InteropServices.GuidAttribute("6411007D-170B-11D7-A13A-0050BF5A903A")]
+  [global::System.Runtime.InteropServices.CoClassAttribute(typeof(PowerCableLineClass))]
+  public interface PowerCableLine : IPowerCableLine
+  {
+  }
+
+  [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.GuidAttribute("6411007E-170B-11D7-A13A-0050BF5A903A")]
   [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class PowerCableLineClass : PowerCableLine, IPowerCableLine

@@ -2,6 +2,12 @@ using AlleRio;
 
 namespace AlleRio {
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("64110075-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerLineClass))]
+    public interface PowerLine : IPowerLine {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("64110076-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerLineClass : IPowerLine, PowerLine, IProtectedPowerObject {

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 namespace AlleRio
 {
     [ComImport]
+    [Guid("641100CD-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerCommonSwitchClass))]
+    public interface PowerCommonSwitch : IPowerCommonSwitch
+    {
+    }
+
+    [ComImport]
     [Guid("641100CE-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerCommonSwitchClass : IPowerCommonSwitch, PowerCommonSwitch

@@ -461,6 +461,13 @@ namespace AlleRio
 
 	#endregion Decorations
 
+	[Guid("6411010B-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(PowerObjectUserSetClass))]
+	[ComImport()]
+	public interface PowerObjectUserSet : IPowerObjectUserSet
+	{
+	}
+
 	/// <summary>
 	/// CoClass class for IPowerObjectUserSet
 	/// Интерфейс объектов пользовательского набора
@@ -571,6 +578,13 @@ namespace AlleRio
 		[DispId(220)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void InheritParentListInChildren();
+	}
+
+	[Guid("641100B7-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(PowerOilCleanerClass))]
+	[ComImport()]
+	public interface PowerOilCleaner : IPowerOilCleaner
+	{
 	}
 
 	/// <summary>

@@ -3,6 +3,11 @@ using System.Runtime.InteropServices;
 
 namespace AlleRio
 {
+	[ComImport, Guid("641100B9-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerInputClass))]
+	public interface PowerInput : IPowerInput
+	{
+	}
+
 	[ComImport, Guid("641100BA-170B-11d7-A13A-0050BF5A903A"), 
 	 ClassInterface(ClassInterfaceType.None)]
 	public class PowerInputClass : IPowerInput, PowerInput

@@ -3,6 +3,11 @@ using System.Runtime.InteropServices;
 
 namespace AlleRio
 {
+	[ComImport, Guid("64110087-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerInsulationPackClass))]
+	public interface PowerInsulationPack : IPowerInsulationPack
+	{
+	}
+
 	[ComImport, Guid("64110088-170B-11d7-A13A-0050BF5A903A"), 
 	 ClassInterface(ClassInterfaceType.None)]
 	public class PowerInsulationPackClass : IPowerInsulationPack, PowerInsulationPack

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("64110099-170B-11D7-A13A-0050BF5A903A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(PowerCellClass))]
+    public interface PowerCell : IPowerCell
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("6411009A-170B-11D7-A13A-0050BF5A903A")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerCellClass : AlleRio.IPowerCell, AlleRio.PowerCell

@@ -4,6 +4,12 @@ namespace AlleRio {
     using System.Runtime.InteropServices;
     
     [ComImport()]
+    [Guid("64110093-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerConstructionClass))]
+    public interface PowerConstruction : IPowerConstruction {
+    }
+    
+    [ComImport()]
     [Guid("64110094-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerConstructionClass : IPowerConstruction, PowerConstruction {

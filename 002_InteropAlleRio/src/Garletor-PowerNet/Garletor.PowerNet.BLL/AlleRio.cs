@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [CoClass(typeof(PowerAutoSwitchClass)), ComImport, Guid("641100D1-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerAutoSwitch : IPowerAutoSwitch
+    {
+    }
+
     [ClassInterface((short) 0), ComImport, Guid("641100D2-170B-11D7-A13A-0050BF5A903A")]
     public class PowerAutoSwitchClass : IPowerAutoSwitch, PowerAutoSwitch
     {
@@ -172,6 +177,11 @@ namespace AlleRio
         public virtual extern bool ChangeSwitchType([In] PowerObjectTypesConstants ObjectType, [In] int SwitchTypeID);
     }
 
+    [CoClass(typeof(PowerBusClass)), Guid("6411009D-170B-11D7-A13A-0050BF5A903A"), ComImport]
+    public interface PowerBus : IPowerBus
+    {
+    }
+
     [ClassInterface((short) 0), Guid("6411009E-170B-11D7-A13A-0050BF5A903A"), ComImport]
     public class PowerBusClass : IPowerBus, PowerBus
     {
@@ -179,6 +189,11 @@ namespace AlleRio
         public virtual extern void Post();
         [DispId(0x20)]
         public virtual extern void Refresh();
+    }
+
+    [CoClass(typeof(PowerBusesClass)), Guid("6411009F-170B-11D7-A13A-0050BF5A903A"), ComImport]
+    public interface PowerBuses : IPowerBuses
+    {
     }
 
     [ClassInterface((short) 0), Guid("641100A0-170B-11D7-A13A-0050BF5A903A"), ComImport]

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::AlleRio.PowerReactorClass))]
+    [global::System.Runtime.InteropServices.Guid("641100C7-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerReactor : IPowerReactor
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("641100C8-170B-11D7-A13A-0050BF5A903A")] 
     public class PowerReactorClass 

@@ -186,6 +186,12 @@ namespace AlleRio {
     }
 
     [ComImportAttribute()]
+    [GuidAttribute("641100AF-170B-11D7-A13A-0050BF5A903A")]
+    [CoClassAttribute(typeof(PowerDischargerClass))]
+    public interface PowerDischarger : IPowerDischarger {
+    }
+
+    [ComImportAttribute()]
     [GuidAttribute("641100B0-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class PowerDischargerClass : IPowerDischarger, PowerDischarger {

@@ -6,6 +6,13 @@ namespace AlleRio
 {
 
     [ComImport]
+    [Guid("600D0012-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(MenuItemClass))]
+    public interface MenuItem : IMenuItem
+    {
+    }
+
+    [ComImport]
     [Guid("600D0013-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class MenuItemClass : IMenuItem, MenuItem
@@ -77,6 +84,13 @@ namespace AlleRio
     }
 
     [ComImport]
+    [Guid("600A0014-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(ModelParallelogramClass))]
+    public interface ModelParallelogram : IModelParallelogram
+    {
+    }
+
+    [ComImport]
     [Guid("600A0015-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -120,6 +134,13 @@ namespace AlleRio
     }
 
     [ComImport]
+    [Guid("600A000A-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(ModelPointClass))]
+    public interface ModelPoint : IModelPoint
+    {
+    }
+
+    [ComImport]
     [Guid("600A000B-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -128,6 +149,13 @@ namespace AlleRio
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual double DistanceTo([In] double X, [In] double Y);
+    }
+
+    [ComImport]
+    [Guid("600A0010-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(ModelRectClass))]
+    public interface ModelRect : IModelRect
+    {
     }
 
     [ComImport]
@@ -345,6 +373,13 @@ namespace AlleRio
     }
 
     [ComImport]
+    [Guid("600A0012-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(ParallelogramClass))]
+    public interface Parallelogram : IParallelogram
+    {
+    }
+
+    [ComImport]
     [Guid("600A0013-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -385,6 +420,13 @@ namespace AlleRio
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual bool IsInside([In] double X, [In] double Y);
+    }
+
+    [ComImport]
+    [Guid("600A0004-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PointClass))]
+    public interface Point : IPoint
+    {
     }
 
     [ComImport]
@@ -470,6 +512,13 @@ namespace AlleRio
     }
 
     [ComImport]
+    [Guid("60030010-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PluginClass))]
+    public interface Plugin : IPlugin
+    {
+    }
+
+    [ComImport]
     [Guid("60030012-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PluginClass : IPlugin, Plugin
@@ -491,6 +540,13 @@ namespace AlleRio
         PluginKindFiled = 0,
         PluginKindProcedured = 1,
         PluginKindActiveX = 2,
+    }
+
+    [ComImport]
+    [Guid("6003000E-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PluginManagerClass))]
+    public interface PluginManager : IPluginManager
+    {
     }
 
     [ComImport]

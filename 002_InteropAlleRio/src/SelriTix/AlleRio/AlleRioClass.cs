@@ -1,5 +1,11 @@
 namespace AlleRio {
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerStorageClass))]
+    [System.Runtime.InteropServices.Guid("6411008D-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerStorage : IPowerStorage {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("6411008E-170B-11D7-A13A-0050BF5A903A")]
     public class PowerStorageClass : IPowerStorage, PowerStorage {

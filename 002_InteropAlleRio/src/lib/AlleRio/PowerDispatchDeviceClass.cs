@@ -1,4 +1,24 @@
 namespace AlleRio{
+    public static class PowerCommonConstants
+    {
+        // The type library's values of this enum are not in the files: a value is cast from its number.
+        public enum ObjecrSides
+        {
+        }
+
+        // The type library's values of this enum are not in the files: a value is cast from its number.
+        public enum MovementStatus
+        {
+        }
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100A5-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerDispatchDeviceClass))]
+    public interface PowerDispatchDevice : IPowerDispatchDevice
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100A6-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -1,5 +1,12 @@
 namespace AlleRio{
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100EF-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerDocumentClass))]
+    public interface PowerDocument : IPowerDocument
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100F0-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerDocumentClass : IPowerDocument, PowerDocument

@@ -1,5 +1,12 @@
 namespace AlleRio{
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100ED-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerDocumentSetClass))]
+    public interface PowerDocumentSet : IPowerDocumentSet
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("641100EE-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class PowerDocumentSetClass : IPowerDocumentSet, PowerDocumentSet

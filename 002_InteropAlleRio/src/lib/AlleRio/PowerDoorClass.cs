@@ -1,5 +1,12 @@
 namespace AlleRio{
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("641100FB-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerDoorClass))]
+    public interface PowerDoor : IPowerDoor
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Reflection.DefaultMember("Id")]
     [System.Runtime.InteropServices.Guid("641100FC-170B-11D7-A13A-0050BF5A903A")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -3,6 +3,12 @@ namespace AlleRio {
     using System.Runtime.CompilerServices;
     
     
+    [CoClass(typeof(PowerRFFilterClass))]
+    [Guid("641100AD-170B-11D7-A13A-0050BF5A903A")]
+    [ComImport()]
+    public interface PowerRFFilter : IPowerRFFilter {
+    }
+    
     [ClassInterface(((short)(0)))]
     [Guid("641100AE-170B-11D7-A13A-0050BF5A903A")]
     [ComImport()]

@@ -4,6 +4,13 @@ using System;
 using System.Runtime.InteropServices;
 using stdole;
 
+[Guid("641100C9-170B-11D7-A13A-0050BF5A903A")]
+[CoClass(typeof(PowerCapacitorBankClass))]
+[ComImport]
+public interface PowerCapacitorBank : IPowerCapacitorBank
+{
+}
+
 [Guid("641100CA-170B-11D7-A13A-0050BF5A903A")]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]

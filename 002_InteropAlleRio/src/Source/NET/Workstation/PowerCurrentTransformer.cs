@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("641100DB-170B-11D7-A13A-0050BF5A903A"), ComImport, CoClass(typeof(PowerCurrentTransformerClass))]
+    public interface PowerCurrentTransformer : IPowerCurrentTransformer
+    {
+    }
+
     [Guid("641100DC-170B-11D7-A13A-0050BF5A903A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class PowerCurrentTransformerClass : IPowerCurrentTransformer, PowerCurrentTransformer
     {

@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("641100E9-170B-11D7-A13A-0050BF5A903A"), ComImport, CoClass(typeof(PowerDefectClass))]
+    public interface PowerDefect : IPowerDefect
+    {
+    }
+
     [Guid("641100EA-170B-11D7-A13A-0050BF5A903A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class PowerDefectClass : IPowerDefect, PowerDefect
     {

@@ -1,6 +1,13 @@
 namespace AlleRio
 {
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(PowerSyncMachineClass))]
+    [System.Runtime.InteropServices.Guid("641100FD-170B-11D7-A13A-0050BF5A903A")]
+    public interface PowerSyncMachine : IPowerSyncMachine
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("641100FE-170B-11D7-A13A-0050BF5A903A")]
     public class PowerSyncMachineClass : IPowerSyncMachine, PowerSyncMachine

@@ -4,6 +4,12 @@ using System.Runtime.CompilerServices;
 
 namespace AlleRio {
 	[ComImport]
+	[Guid("641100DF-170B-11D7-A13A-0050BF5A903A")]
+	[CoClass(typeof(PowerPreventerClass))]
+	public interface PowerPreventer : IPowerPreventer {
+	}
+
+	[ComImport]
 	[Guid("641100E0-170B-11D7-A13A-0050BF5A903A")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class PowerPreventerClass : IPowerPreventer, PowerPreventer {

@@ -4,6 +4,12 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [CoClass(typeof(PowerDischargerGroupClass)), Guid("64110119-170B-11D7-A13A-0050BF5A903A")]
+    [ComImport]
+    public interface PowerDischargerGroup : IPowerDischargerGroup
+    {
+    }
+
     [ClassInterface((short) 0), Guid("6411011A-170B-11D7-A13A-0050BF5A903A")]
     [ComImport]
     public class PowerDischargerGroupClass : IPowerDischargerGroup, PowerDischargerGroup

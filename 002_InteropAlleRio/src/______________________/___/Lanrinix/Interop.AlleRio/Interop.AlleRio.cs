@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace AlleRio
 {
+    [GuidAttribute("641100B1-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerTransformerClass))]
+    [ComImport]
+    public interface PowerTransformer : IPowerTransformer
+    {
+    }
+
     [GuidAttribute("641100B2-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]

@@ -4,6 +4,11 @@ namespace AlleRio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("641100FF-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerSyncGeneratorClass))]
+    public interface PowerSyncGenerator : IPowerSyncGenerator
+    {
+    }
+
     [ComImport, Guid("64110100-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
     public class PowerSyncGeneratorClass : IPowerSyncGenerator, PowerSyncGenerator
     {

@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace AlleRio {
     [ComImport]
+    [Guid("64110077-170B-11D7-A13A-0050BF5A903A")]
+    [CoClass(typeof(PowerAirLinePieceClass))]
+    public interface PowerAirLinePiece : IPowerAirLinePiece {
+    }
+
+    [ComImport]
     [Guid("64110078-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerAirLinePieceClass : IPowerAirLinePiece, PowerAirLinePiece {

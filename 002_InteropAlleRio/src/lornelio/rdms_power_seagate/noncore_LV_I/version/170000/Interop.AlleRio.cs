@@ -4,6 +4,11 @@ namespace AlleRio
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
+	[ComImport(), Guid("641100B3-170B-11D7-A13A-0050BF5A903A"), CoClass(typeof(PowerFactorRegulatorClass))]
+	public interface PowerFactorRegulator : IPowerFactorRegulator
+	{
+	}
+
 	[ComImport(), Guid("641100B4-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
 	public class PowerFactorRegulatorClass : IPowerFactorRegulator, PowerFactorRegulator
 	{

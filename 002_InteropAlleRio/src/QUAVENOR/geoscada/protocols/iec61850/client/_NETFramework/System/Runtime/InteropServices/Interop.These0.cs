@@ -5,6 +5,13 @@ namespace AlleRio
     using System.Runtime.InteropServices;
     
     
+    [GuidAttribute("641100D9-170B-11D7-A13A-0050BF5A903A")]
+    [CoClassAttribute(typeof(PowerSolenoidStarterClass))]
+    [ComImportAttribute()]
+    public interface PowerSolenoidStarter : IPowerSolenoidStarter
+    {
+    }
+    
     [GuidAttribute("641100DA-170B-11D7-A13A-0050BF5A903A")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
