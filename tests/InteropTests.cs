@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using AlleRio;
 using Xunit;
@@ -29,6 +30,20 @@ namespace Tests
                 Assert.Equal(xClass, coClassAttribute.CoClass);
                 Assert.True(defaultInterface.IsAssignableFrom(xClass), xClass.Name + " does not implement I" + x);
             }
+        }
+
+        [Fact]
+        public void EveryInterfaceTheServerHandsOutIsImported()
+        {
+            var members = typeof(PowerLineClass).Assembly.GetTypes().Where(t => t.IsImport)
+                .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+            foreach (var method in members)
+                foreach (var type in method.GetParameters().Select(p => p.ParameterType).Append(method.ReturnType))
+                {
+                    var element = type.IsByRef ? type.GetElementType() : type;
+                    if (element.IsInterface && element.Namespace == "AlleRio")
+                        Assert.True(element.IsImport, method.DeclaringType.Name + "." + method.Name + " hands out " + element.Name + ", which the runtime cannot cast a COM object to");
+                }
         }
     }
 }

@@ -7,7 +7,10 @@ namespace AlleRio
     using System;
     
     
-    // No file holds IBar, BarClass or their Guids, so Bar is declared without ComImport and Guid.
+    // No file holds IBar or its IID, so Bar is imported as IDispatch, which every bar answers to.
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
     public interface Bar
     {
     }
